@@ -28,7 +28,9 @@ namespace ToE_Learning {
             if (cbbDisk.Items.Count > 0)
                 cbbDisk.SelectedIndex = 0;
 
-            WuLongFile file = ((WulongTxtInfor)lbMain.SelectedItem).OpenFile();
+            if (lbMain.SelectedItem != null) {
+                WuLongFile file = ((WulongTxtInfor)lbMain.SelectedItem).OpenFile();
+            }
             return;
         }
 
@@ -57,8 +59,8 @@ namespace ToE_Learning {
             // The combo holds only drives found by GetDisks, and the first one is selected, so
             // SelectedItem is set here.
             if (cbbDisk.Items.Count > 0) {
-                WuLongFile file = ((WulongTxtInfor)lbMain.SelectedItem).OpenFile();
                 try {
+                    WuLongFile file = ((WulongTxtInfor)lbMain.SelectedItem).OpenFile();
                     file.SaveAsELearningFile(cbbDisk.SelectedItem.ToString() + fileName, chbAppend.Checked, chbDistanctWords.Checked);
                     MessageBox.Show("Done!", "Information", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 } catch (Exception ex) {
@@ -127,7 +129,10 @@ namespace ToE_Learning {
             btnAddToDB.Enabled = true;
             ssMain.Visible = false;
 
-            MessageBox.Show("Done!", "Information", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+            if (e.Error != null)
+                MessageBox.Show(e.Error.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            else
+                MessageBox.Show("Done!", "Information", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
         }
         #endregion
     }

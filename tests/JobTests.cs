@@ -44,6 +44,39 @@ namespace ToE_Learning.Tests {
         }
 
         [Fact]
+        public void WithNoWordFilesTheFormStartsAndCopyAndAddToDBShowAnError() {
+            File.Delete(Path.Combine("WuLong", "A.txt"));
+            using (frmMain form = new frmMain()) {
+                form.Show();
+                ((ComboBox)form.Controls.Find("cbbDisk", true)[0]).Items.Add(dir + "/");
+                Assert.Equal("Error", MessageAfterClick((Button)form.Controls.Find("btnCopy", true)[0]));
+                Assert.Equal("Error", MessageAfterClick((Button)form.Controls.Find("btnAddToDB", true)[0]));
+            }
+        }
+
+        /// <summary>
+        /// Clicks the button, waits up to ten seconds for a message box, closes it and gives its caption.
+        /// </summary>
+        private static string MessageAfterClick(Button button) {
+            string caption = null;
+            Timer timer = new Timer { Interval = 100, Enabled = true };
+            timer.Tick += delegate {
+                Form box = Application.OpenForms.Cast<Form>().FirstOrDefault(form => form.Modal);
+                if (box != null) {
+                    caption = box.Text;
+                    box.Close();
+                }
+            };
+            button.PerformClick();
+            for (int i = 0; caption == null && i < 1000; i++) {
+                Application.DoEvents();
+                System.Threading.Thread.Sleep(10);
+            }
+            timer.Dispose();
+            return caption;
+        }
+
+        [Fact]
         public void GetChineseGivesTheMeaningOrAnEmptyString() {
             Assert.Equal("n. 苹果", Dictionary.GetChinese("apple"));
             Assert.Equal("", Dictionary.GetChinese("no such word"));
