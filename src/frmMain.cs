@@ -28,10 +28,8 @@ namespace ToE_Learning {
             if (cbbDisk.Items.Count > 0)
                 cbbDisk.SelectedIndex = 0;
 
-            if (lbMain.SelectedItem != null) {
-                WuLongFile file = ((WulongTxtInfor)lbMain.SelectedItem).OpenFile();
-            }
-            return;
+            if (lbMain.SelectedItem != null)
+                ((WulongTxtInfor)lbMain.SelectedItem).OpenFile();
         }
 
         #region 文件操作
